@@ -1,0 +1,902 @@
+#pragma warning disable 1591
+
+namespace Printer_UI_jalvelor.Data {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class printer_jalvelorfinalDataSet : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class 现金支票记录导入DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 人民币大写Column {
+                get {
+                    return this.column人民币大写;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 人民币小写Column {
+                get {
+                    return this.column人民币小写;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 用途Column {
+                get {
+                    return this.column用途;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 用途2Column {
+                get {
+                    return this.column用途2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 密码Column {
+                get {
+                    return this.column密码;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 附加信息1Column {
+                get {
+                    return this.column附加信息1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 附加信息2Column {
+                get {
+                    return this.column附加信息2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 附加信息3Column {
+                get {
+                    return this.column附加信息3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 出票日期存根Column {
+                get {
+                    return this.column出票日期存根;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 收款人存根Column {
+                get {
+                    return this.column收款人存根;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 收款人存根2Column {
+                get {
+                    return this.column收款人存根2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 金额存根Column {
+                get {
+                    return this.column金额存根;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 用途存根Column {
+                get {
+                    return this.column用途存根;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 用途存根2Column {
+                get {
+                    return this.column用途存根2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 出票日期1Column {
+                get {
+                    return this.column出票日期1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 出票日期存根1Column {
+                get {
+                    return this.column出票日期存根1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 人民币大写1Column {
+                get {
+                    return this.column人民币大写1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 人民币小写1Column {
+                get {
+                    return this.column人民币小写1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 备用文本框1Column {
+                get {
+                    return this.column备用文本框1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 备用文本框2Column {
+                get {
+                    return this.column备用文本框2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 备用文本框3Column {
+                get {
+                    return this.column备用文本框3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 备用文本框4Column {
+                get {
+                    return this.column备用文本框4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public 现金支票记录导入Row this[int index] {
+                get {
+                    return ((现金支票记录导入Row)(this.Rows[index]));
+                }
+            }
+            
+            public event 现金支票记录导入RowChangeEventHandler 现金支票记录导入RowChanging {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.g = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Combine(this.g, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.g = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Remove(this.g, value)));
+                }
+            }
+            
+            public event 现金支票记录导入RowChangeEventHandler 现金支票记录导入RowChanged {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.i = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Combine(this.i, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.i = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Remove(this.i, value)));
+                }
+            }
+            
+            public event 现金支票记录导入RowChangeEventHandler 现金支票记录导入RowDeleting {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.j = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Combine(this.j, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.j = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Remove(this.j, value)));
+                }
+            }
+            
+            public event 现金支票记录导入RowChangeEventHandler 现金支票记录导入RowDeleted {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.k = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Combine(this.k, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.k = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Remove(this.k, value)));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Add现金支票记录导入Row(现金支票记录导入Row row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public 现金支票记录导入Row Add现金支票记录导入Row(string 出票日期, string 收款人, string 收款人2, string 付款行名称, string 出票人账号, string 人民币大写, string 人民币小写, string 用途, string 用途2, string 密码, string 附加信息1, string 附加信息2, string 附加信息3, string 出票日期存根, string 收款人存根, string 收款人存根2, string 金额存根, string 用途存根, string 用途存根2, string 出票日期1, string 出票日期存根1, string 人民币大写1, string 人民币小写1, string 备用文本框1, string 备用文本框2, string 备用文本框3, string 备用文本框4) {
+                现金支票记录导入Row row现金支票记录导入Row = ((现金支票记录导入Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        出票日期,
+                        收款人,
+                        收款人2,
+                        付款行名称,
+                        出票人账号,
+                        人民币大写,
+                        人民币小写,
+                        用途,
+                        用途2,
+                        密码,
+                        附加信息1,
+                        附加信息2,
+                        附加信息3,
+                        出票日期存根,
+                        收款人存根,
+                        收款人存根2,
+                        金额存根,
+                        用途存根,
+                        用途存根2,
+                        出票日期1,
+                        出票日期存根1,
+                        人民币大写1,
+                        人民币小写1,
+                        备用文本框1,
+                        备用文本框2,
+                        备用文本框3,
+                        备用文本框4};
+                row现金支票记录导入Row.ItemArray = columnValuesArray;
+                this.Rows.Add(row现金支票记录导入Row);
+                return row现金支票记录导入Row;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public 现金支票记录导入Row FindBy编号(int 编号) {
+                return ((现金支票记录导入Row)(this.Rows.Find(new object[] {
+                            编号})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                现金支票记录导入DataTable cln = ((现金支票记录导入DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new 现金支票记录导入DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.column编号 = base.Columns["编号"];
+                this.column出票日期 = base.Columns["出票日期"];
+                this.column收款人 = base.Columns["收款人"];
+                this.column收款人2 = base.Columns["收款人2"];
+                this.column付款行名称 = base.Columns["付款行名称"];
+                this.column出票人账号 = base.Columns["出票人账号"];
+                this.column人民币大写 = base.Columns["人民币大写"];
+                this.column人民币小写 = base.Columns["人民币小写"];
+                this.column用途 = base.Columns["用途"];
+                this.column用途2 = base.Columns["用途2"];
+                this.column密码 = base.Columns["密码"];
+                this.column附加信息1 = base.Columns["附加信息1"];
+                this.column附加信息2 = base.Columns["附加信息2"];
+                this.column附加信息3 = base.Columns["附加信息3"];
+                this.column出票日期存根 = base.Columns["出票日期存根"];
+                this.column收款人存根 = base.Columns["收款人存根"];
+                this.column收款人存根2 = base.Columns["收款人存根2"];
+                this.column金额存根 = base.Columns["金额存根"];
+                this.column用途存根 = base.Columns["用途存根"];
+                this.column用途存根2 = base.Columns["用途存根2"];
+                this.column出票日期1 = base.Columns["出票日期1"];
+                this.column出票日期存根1 = base.Columns["出票日期存根1"];
+                this.column人民币大写1 = base.Columns["人民币大写1"];
+                this.column人民币小写1 = base.Columns["人民币小写1"];
+                this.column备用文本框1 = base.Columns["备用文本框1"];
+                this.column备用文本框2 = base.Columns["备用文本框2"];
+                this.column备用文本框3 = base.Columns["备用文本框3"];
+                this.column备用文本框4 = base.Columns["备用文本框4"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.column编号 = new global::System.Data.DataColumn("编号", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column编号);
+                this.column出票日期 = new global::System.Data.DataColumn("出票日期", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column出票日期);
+                this.column收款人 = new global::System.Data.DataColumn("收款人", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column收款人);
+                this.column收款人2 = new global::System.Data.DataColumn("收款人2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column收款人2);
+                this.column付款行名称 = new global::System.Data.DataColumn("付款行名称", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column付款行名称);
+                this.column出票人账号 = new global::System.Data.DataColumn("出票人账号", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column出票人账号);
+                this.column人民币大写 = new global::System.Data.DataColumn("人民币大写", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column人民币大写);
+                this.column人民币小写 = new global::System.Data.DataColumn("人民币小写", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column人民币小写);
+                this.column用途 = new global::System.Data.DataColumn("用途", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column用途);
+                this.column用途2 = new global::System.Data.DataColumn("用途2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column用途2);
+                this.column密码 = new global::System.Data.DataColumn("密码", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column密码);
+                this.column附加信息1 = new global::System.Data.DataColumn("附加信息1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column附加信息1);
+                this.column附加信息2 = new global::System.Data.DataColumn("附加信息2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column附加信息2);
+                this.column附加信息3 = new global::System.Data.DataColumn("附加信息3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column附加信息3);
+                this.column出票日期存根 = new global::System.Data.DataColumn("出票日期存根", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column出票日期存根);
+                this.column收款人存根 = new global::System.Data.DataColumn("收款人存根", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column收款人存根);
+                this.column收款人存根2 = new global::System.Data.DataColumn("收款人存根2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column收款人存根2);
+                this.column金额存根 = new global::System.Data.DataColumn("金额存根", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column金额存根);
+                this.column用途存根 = new global::System.Data.DataColumn("用途存根", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column用途存根);
+                this.column用途存根2 = new global::System.Data.DataColumn("用途存根2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column用途存根2);
+                this.column出票日期1 = new global::System.Data.DataColumn("出票日期1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column出票日期1);
+                this.column出票日期存根1 = new global::System.Data.DataColumn("出票日期存根1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column出票日期存根1);
+                this.column人民币大写1 = new global::System.Data.DataColumn("人民币大写1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column人民币大写1);
+                this.column人民币小写1 = new global::System.Data.DataColumn("人民币小写1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column人民币小写1);
+                this.column备用文本框1 = new global::System.Data.DataColumn("备用文本框1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column备用文本框1);
+                this.column备用文本框2 = new global::System.Data.DataColumn("备用文本框2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column备用文本框2);
+                this.column备用文本框3 = new global::System.Data.DataColumn("备用文本框3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column备用文本框3);
+                this.column备用文本框4 = new global::System.Data.DataColumn("备用文本框4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column备用文本框4);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.column编号}, true));
+                this.column编号.AutoIncrement = true;
+                this.column编号.AllowDBNull = false;
+                this.column编号.Unique = true;
+                this.column出票日期.MaxLength = 50;
+                this.column收款人.MaxLength = 50;
+                this.column收款人2.MaxLength = 50;
+                this.column付款行名称.MaxLength = 50;
+                this.column出票人账号.MaxLength = 50;
+                this.column人民币大写.MaxLength = 100;
+                this.column人民币小写.MaxLength = 50;
+                this.column用途.MaxLength = 50;
+                this.column用途2.MaxLength = 50;
+                this.column密码.MaxLength = 50;
+                this.column附加信息1.MaxLength = 50;
+                this.column附加信息2.MaxLength = 50;
+                this.column附加信息3.MaxLength = 50;
+                this.column出票日期存根.MaxLength = 50;
+                this.column收款人存根.MaxLength = 50;
+                this.column收款人存根2.MaxLength = 50;
+                this.column金额存根.MaxLength = 50;
+                this.column用途存根.MaxLength = 50;
+                this.column用途存根2.MaxLength = 50;
+                this.column出票日期1.MaxLength = 50;
+                this.column出票日期存根1.MaxLength = 50;
+                this.column人民币大写1.MaxLength = 100;
+                this.column人民币小写1.MaxLength = 50;
+                this.column备用文本框1.MaxLength = 100;
+                this.column备用文本框2.MaxLength = 50;
+                this.column备用文本框3.MaxLength = 100;
+                this.column备用文本框4.MaxLength = 50;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public 现金支票记录导入Row New现金支票记录导入Row() {
+                return ((现金支票记录导入Row)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new 现金支票记录导入Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(现金支票记录导入Row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.i != null)) {
+                    this.i(this, new 现金支票记录导入RowChangeEvent(((现金支票记录导入Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.g != null)) {
+                    this.g(this, new 现金支票记录导入RowChangeEvent(((现金支票记录导入Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.k != null)) {
+                    this.k(this, new 现金支票记录导入RowChangeEvent(((现金支票记录导入Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.j != null)) {
+                    this.j(this, new 现金支票记录导入RowChangeEvent(((现金支票记录导入Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Remove现金支票记录导入Row(现金支票记录导入Row row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                printer_jalvelorfinalDataSet ds = new printer_jalvelorfinalDataSet();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "现金支票记录导入DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    
+
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+
+                    try {
+
+                        global::System.Xml.Schema.XmlSchema schema = null;
+
+                        dsSchema.Write(s1);
+
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+
+                            s2.SetLength(0);
+
+                            schema.Write(s2);
+
+                            if ((s1.Length == s2.Length)) {
+
+                                s1.Position = 0;
+
+                                s2.Position = 0;
+
+                                for (; ((s1.Position != s1.Length) 
+
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+
+                                    ;
+
+                                }
+
+                                if ((s1.Position == s1.Length)) {
+
+                                    return type;
+
+                                }
+
+                            }
+
+                        }
+
+                    }
+
+                    finally {
+
+                        if ((s1 != null)) {
+
+                            s1.Close();
+
+                        }
+
+                        if ((s2 != null)) {
+
+                            s2.Close();
+
+                        }
+
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class 现金支票历史记录DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn column编号;
+            
+            private global::System.Data.DataColumn column出票日期;
+            
+            private global::System.Data.DataColumn column收款人;
+            
+            private global::System.Data.DataColumn column收款人2;
+            
+            private global::System.Data.DataColumn column付款行名称;
+            
+            private global::System.Data.DataColumn column出票人账号;
+            
+            private global::System.Data.DataColumn column人民币大写;
+            
+            private global::System.Data.DataColumn column人民币小写;
+            
+            private global::System.Data.DataColumn column用途;
+            
+            private global::System.Data.DataColumn column用途2;
+            
+            private global::System.Data.DataColumn column密码;
+            
+            private global::System.Data.DataColumn column附加信息1;
+            
+            private global::System.Data.DataColumn column附加信息2;
+            
+            private global::System.Data.DataColumn column附加信息3;
+            
+            private global::System.Data.DataColumn column出票日期存根;
+            
+            private global::System.Data.DataColumn column收款人存根;
+            
+            private global::System.Data.DataColumn column收款人存根2;
+            
+            private global::System.Data.DataColumn column金额存根;
+            
+            private global::System.Data.DataColumn column用途存根;
+            
+            private global::System.Data.DataColumn column用途存根2;
+            
+            private global::System.Data.DataColumn column出票日期1;
+            
+            private global::System.Data.DataColumn column出票日期存根1;
+            
+            private global::System.Data.DataColumn column人民币大写1;
+            
+            private global::System.Data.DataColumn column人民币小写1;
+            
+            private global::System.Data.DataColumn column备用文本框1;
+            
+            private global::System.Data.DataColumn column备用文本框2;
+            
+            private global::System.Data.DataColumn column备用文本框3;
+            
+            private global::System.Data.DataColumn column备用文本框4;
+
+            private 现金支票历史记录RowChangeEventHandler rowChangingHandler;
+
+            private 现金支票历史记录RowChangeEventHandler rowChangedHandler;
+
+            private 现金支票历史记录RowChangeEventHandler rowDeletingHandler;
+
+            private 现金支票历史记录RowChangeEventHandler rowDeletedHandler;
+
+
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public 现金支票历史记录DataTable() {
+                this.TableName = "现金支票历史记录";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal 现金支票历史记录DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected 现金支票历史记录DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 编号Column {
+                get {
+                    return this.column编号;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 出票日期Column {
+                get {
+                    return this.column出票日期;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 收款人Column {
+                get {
+                    return this.column收款人;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 收款人2Column {
+                get {
+                    return this.column收款人2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 付款行名称Column {
+                get {
+                    return this.column付款行名称;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 出票人账号Column {
+                get {
+                    return this.column出票人账号;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 人民币大写Column {
+                get {
+                    return this.column人民币大写;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 人民币小写Column {
+                get {
+                    return this.column人民币小写;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 用途Column {
+                get {
+                    return this.column用途;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 用途2Column {
+                get {
+                    return this.column用途2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 密码Column {
+                get {
+                    return this.column密码;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 附加信息1Column {
+                get {
+                    return this.column附加信息1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 附加信息2Column {
+                get {
+                    return this.column附加信息2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 附加信息3Column {
+                get {
+                    return this.column附加信息3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 出票日期存根Column {
+                get {
+                    return this.column出票日期存根;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 收款人存根Column {
+                get {
+                    return this.column收款人存根;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 收款人存根2Column {
+                get {
+                    return this.column收款人存根2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 金额存根Column {
+                get {
+                    return this.column金额存根;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 用途存根Column {
+                get {
+                    return this.column用途存根;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 用途存根2Column {
+                get {
+                    return this.column用途存根2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 出票日期1Column {
+                get {
+                    return this.column出票日期1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 出票日期存根1Column {
+                get {
+                    return this.column出票日期存根1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 人民币大写1Column {
+                get {
+                    return this.column人民币大写1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 人民币小写1Column {
+                get {
+                    return this.column人民币小写1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 备用文本框1Column {
+                get {
+                    return this.column备用文本框1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 备用文本框2Column {
+                get {
+                    return this.column备用文本框2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 备用文本框3Column {
+                get {
+                    return this.column备用文本框3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 备用文本框4Column {
+                get {
+                    return this.column备用文本框4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public 现金支票历史记录Row this[int index] {
+                get {
+                    return ((现金支票历史记录Row)(this.Rows[index]));
+                }
+            }
+            
+            public event 现金支票历史记录RowChangeEventHandler 现金支票历史记录RowChanging {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.rowChangingHandler = ((现金支票历史记录RowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowChangingHandler = ((现金支票历史记录RowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

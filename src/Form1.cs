@@ -60,7 +60,7 @@ namespace Printer_UI_jalvelor
                 //获取图片文件名,选择图片的完整路径，以及新路径
                 String filename = Path.GetFileName(ofd.FileName);
                 String str1 = ofd.FileName;
-                String str2 = Application.StartupPath + "\\Data\\" + filename;   //新路径
+                String str2 = Path.Combine(Application.StartupPath, "Data", filename);   //新路径
                 // Files are matched by name only, so a different image with the same name as one
                 // already in Data is not copied and the existing file is shown instead.
                 if (!File.Exists(str2))         //如果文件已存在,则不复制；反之则复制

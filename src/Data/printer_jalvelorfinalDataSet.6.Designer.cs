@@ -357,7 +357,6 @@ namespace Printer_UI_jalvelor.Data {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class 贷记凭证记录导入DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
@@ -1376,8 +1375,6 @@ namespace Printer_UI_jalvelor.Data {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class 电汇凭证历史记录DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
@@ -1714,8 +1711,6 @@ namespace Printer_UI_jalvelor.Data {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class 背书记录导入DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
@@ -1902,8 +1897,6 @@ namespace Printer_UI_jalvelor.Data {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class 背书历史记录DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             

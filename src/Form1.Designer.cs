@@ -68,7 +68,6 @@ namespace Printer_UI_jalvelor
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.Name = "Form1";
             this.Size = new System.Drawing.Size(800, 400);
             this.Load += new System.EventHandler(this.Form1_Load);

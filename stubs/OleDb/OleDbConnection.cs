@@ -12,7 +12,7 @@ namespace System.Data.OleDb
     {
         internal SqliteConnection Inner;
 
-        public OleDbConnection() { ConnectionString = ""; }
+        public OleDbConnection() { }
 
         public OleDbConnection(string connectionString) { ConnectionString = connectionString; }
 
@@ -40,8 +40,6 @@ namespace System.Data.OleDb
 
         public override void Open()
         {
-            if (State == ConnectionState.Open)
-                throw new InvalidOperationException("The connection is already open.");
             string path = DataSource;
             bool create = !File.Exists(path);
             Inner = new SqliteConnection("Data Source=" + path);

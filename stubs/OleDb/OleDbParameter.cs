@@ -32,7 +32,6 @@ namespace System.Data.OleDb
             string sourceColumn, DataRowVersion sourceVersion, bool sourceColumnNullMapping, object value)
         {
             ParameterName = name;
-            DbType = dataType == OleDbType.Integer ? DbType.Int32 : DbType.String;
             Size = size;
             Direction = direction;
             SourceColumn = sourceColumn;

@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Xml.Schema;
 using Printer_UI_jalvelor.Data;
 using Xunit;
 
@@ -141,6 +143,25 @@ namespace Printer_UI_jalvelor.Tests
             dataSet.贷记凭证历史记录.Rows.Add(credit);
             credit.Delete();
             Assert.Equal(new[] { "deleting Delete 0", "deleted Delete" }, seen);
+        }
+
+        [Fact]
+        public void EachTablesSchemaNamesItsClassAndAddsTheDataSetSchemaOnce()
+        {
+            var set = new XmlSchemaSet();
+            var schemas = new Func<XmlSchemaSet, XmlSchemaComplexType>[]
+            {
+                printer_jalvelorfinalDataSet.电汇凭证记录导入DataTable.GetTypedTableSchema,
+                printer_jalvelorfinalDataSet.现金支票记录导入DataTable.GetTypedTableSchema,
+                printer_jalvelorfinalDataSet.贷记凭证历史记录DataTable.GetTypedTableSchema
+            };
+            var names = new[] { "电汇凭证记录导入DataTable", "现金支票记录导入DataTable", "贷记凭证历史记录DataTable" };
+            for (int i = 0; i < schemas.Length; i++)
+            {
+                XmlSchemaComplexType type = schemas[i](set);
+                Assert.Equal(names[i], type.Attributes.Cast<XmlSchemaAttribute>().Single(a => a.Name == "tableTypeName").FixedValue);
+                Assert.Single(set.Schemas(new printer_jalvelorfinalDataSet().Namespace).Cast<XmlSchema>());
+            }
         }
     }
 }

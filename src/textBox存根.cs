@@ -1,5 +1,3 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Printer_UI_jalvelor
@@ -9,24 +7,11 @@ namespace Printer_UI_jalvelor
 	/// </summary>
 	public class textBox存根 : System.Windows.Forms.UserControl
 	{
-		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.TextBox textBox1;
 
 		public textBox存根()
 		{
 			InitializeComponent();
-		}
-
-		protected override void Dispose( bool disposing )
-		{
-			if( disposing )
-			{
-				if(components != null)
-				{
-					components.Dispose();
-				}
-			}
-			base.Dispose( disposing );
 		}
 
 		private void InitializeComponent()

@@ -1,5 +1,3 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Printer_UI_jalvelor
@@ -9,7 +7,6 @@ namespace Printer_UI_jalvelor
 	/// </summary>
 	public class 数据InputForm : System.Windows.Forms.Form
 	{
-		private System.ComponentModel.IContainer components;
 		private 用户账号textBox mybox;
 		private System.Windows.Forms.TextBox textBox1;
 		private System.Windows.Forms.Button 确定button;
@@ -20,18 +17,6 @@ namespace Printer_UI_jalvelor
 			InitializeComponent();
 			mybox=box;
 			this.Text=billType+" - "+controltype;
-		}
-
-		protected override void Dispose( bool disposing )
-		{
-			if( disposing )
-			{
-				if(components != null)
-				{
-					components.Dispose();
-				}
-			}
-			base.Dispose( disposing );
 		}
 
 		private void InitializeComponent()

@@ -41,11 +41,15 @@ namespace Printer_UI_jalvelor
                 // OLE DB binds parameters by position, not name: this second value fills the
                 // second '?', so the order of the two AddWithValue calls must match the SQL.
                 cmd.Parameters.AddWithValue("@billtype", (object)billtype ?? string.Empty);
-                if (cmd.Connection.State == ConnectionState.Closed)
-                    cmd.Connection.Open();
-                cmd.ExecuteNonQuery();
-                if (cmd.Connection.State == ConnectionState.Open)
-                    cmd.Connection.Close();
+                using (test)
+                using (cmd)
+                {
+                    if (cmd.Connection.State == ConnectionState.Closed)
+                        cmd.Connection.Open();
+                    cmd.ExecuteNonQuery();
+                    if (cmd.Connection.State == ConnectionState.Open)
+                        cmd.Connection.Close();
+                }
             }
         }
 
@@ -67,7 +71,10 @@ namespace Printer_UI_jalvelor
                 {
                     File.Copy(str1, str2);
                 }
+                Image old = this.BackgroundImage;
                 this.BackgroundImage = new Bitmap(str2, true);
+                if (old != null)
+                    old.Dispose();
                 string conn = Printer_UI_jalvelor.Properties.Settings.Default.printer_jalvelorfinalConnectionString;
                 OleDbConnection test = new OleDbConnection(conn);
                 OleDbCommand cmd = new OleDbCommand();
@@ -79,11 +86,15 @@ namespace Printer_UI_jalvelor
                 // the startup path.
                 cmd.Parameters.AddWithValue("@pic", (object)filename ?? string.Empty);
                 cmd.Parameters.AddWithValue("@billtype", (object)billtype ?? string.Empty);
-                if (cmd.Connection.State == ConnectionState.Closed)
-                    cmd.Connection.Open();
-                cmd.ExecuteNonQuery();
-                if (cmd.Connection.State == ConnectionState.Open)
-                    cmd.Connection.Close();
+                using (test)
+                using (cmd)
+                {
+                    if (cmd.Connection.State == ConnectionState.Closed)
+                        cmd.Connection.Open();
+                    cmd.ExecuteNonQuery();
+                    if (cmd.Connection.State == ConnectionState.Open)
+                        cmd.Connection.Close();
+                }
             }
         }
 

@@ -93,6 +93,7 @@ namespace Printer_UI_jalvelor
                 if (port.BytesToRead >= 1)
                 {
                     ReceiveData = Convert.ToByte(port.ReadByte());
+                    count = 1;
                 }
                 return count;
             }

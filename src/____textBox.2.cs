@@ -71,6 +71,8 @@ namespace Printer_UI_jalvelor
 					// Index 0 is 分 and index 10 is 亿, matching the order the boxes are written
 					// below.
 					string[] d=new string[11];
+					for(int i=0;i<11;i++)
+					{d[i]="";}
 					if(封位置==0)
 					{
 						char_封=" ";

@@ -127,6 +127,7 @@ namespace Printer_UI_jalvelor
 		{
 			数据InputForm myform=new 数据InputForm(this,controltype,billType);
 			myform.ShowDialog();
+			myform.Dispose();
 			if(用户信息string=="")  return ;
             textBox1.Text = 用户信息string;
 		    用户信息string="";
@@ -196,16 +197,11 @@ namespace Printer_UI_jalvelor
 			byte[] temp=	System.Text.Encoding.Unicode.GetBytes(s);
 			for(int i=0;i<temp.Length;i++)
 			{
-				count++;
-				count++; //默认为二个字节
 				i++;
 
 				string data="";
-				if(temp[i]<(byte) 0x4E)
-					//小于0x4E肯定不是汉字
-				{
-					count--;
-				}
+				//按系统默认编码计字节数，与按键时的检查一致
+				count+=System.Text.Encoding.Default.GetByteCount(s.Substring(i/2,1));
 				data=temp[i].ToString("X2")+temp[i-1].ToString("X2");
 				if(count>num)
 					break;
@@ -225,7 +221,7 @@ namespace Printer_UI_jalvelor
 		{
 			if(e.KeyChar==(char) Keys.Back ) return ;
             int k = ((System.Windows.Forms.TextBox)sender).SelectionStart;
-			string s=((System.Windows.Forms.TextBox)sender).Text.Insert(k,e.KeyChar.ToString() );
+			string s=((System.Windows.Forms.TextBox)sender).Text.Remove(k,((System.Windows.Forms.TextBox)sender).SelectionLength).Insert(k,e.KeyChar.ToString() );
 			//判断字节数
 			byte[] temp=	System.Text.Encoding.Default.GetBytes(s); 
 			if(temp.Length>maxlength)

@@ -69,14 +69,15 @@ namespace Printer_UI_jalvelor
 
 
 		/// <summary>
-		/// A key is refused if inserting it at the caret would push the text past maxlength bytes
-		/// in the system default encoding. Setting KeyChar to '\0' drops the keystroke.
+		/// A key is refused if putting it in place of the selection, or at the caret, would push the
+		/// text past maxlength bytes in the system default encoding. Setting KeyChar to '\0' drops
+		/// the keystroke.
 		/// </summary>
 		private void textBox1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			if(e.KeyChar==(char) Keys.Back ) return ;
 			int k=((System.Windows.Forms.TextBox)sender).SelectionStart;
-			string s=((System.Windows.Forms.TextBox)sender).Text.Insert(k,e.KeyChar.ToString() );
+			string s=((System.Windows.Forms.TextBox)sender).Text.Remove(k,((System.Windows.Forms.TextBox)sender).SelectionLength).Insert(k,e.KeyChar.ToString() );
 			//判断字节数
 			byte[] temp=	System.Text.Encoding.Default.GetBytes(s); 
 			if(temp.Length>maxlength)
@@ -124,8 +125,8 @@ namespace Printer_UI_jalvelor
 		{
 		}
 		/// <summary>
-		/// A UTF-16 unit counts one byte when its high byte is below 0x4E and two otherwise, and
-		/// units are kept until the next would exceed num. "ab中" with num 3 gives "ab".
+		/// A UTF-16 unit counts the bytes it takes in the system default encoding, as KeyPress counts
+		/// them, and units are kept until the next would exceed num. "ab中" with num 3 gives "ab".
 		/// </summary>
 		public string substring(ref string s,int num)
 		{	
@@ -134,16 +135,11 @@ namespace Printer_UI_jalvelor
 			byte[] temp=	System.Text.Encoding.Unicode.GetBytes(s);
 			for(int i=0;i<temp.Length;i++)
 			{
-				count++;
-				count++; //默认为二个字节
 				i++;
 
 				string data="";
-				if(temp[i]<(byte) 0x4E)
-					//小于0x4E肯定不是汉字
-				{
-					count--;
-				}
+				//按系统默认编码计字节数，与按键时的检查一致
+				count+=System.Text.Encoding.Default.GetByteCount(s.Substring(i/2,1));
 				data=temp[i].ToString("X2")+temp[i-1].ToString("X2");
 				if(count>num)
 					break;

@@ -51,6 +51,11 @@ namespace Printer_UI_jalvelor.Tests
                     inner.SelectAll();
                     inner.SelectedText = "98765432";
                     Assert.Equal("98765", digits.text);
+
+                    // 、 takes two or more bytes in any system code page, so only one fits in three.
+                    digits.textlength = 3;
+                    digits.text = "、、";
+                    Assert.Equal("、", digits.text);
                 }
             });
         }
@@ -79,6 +84,10 @@ namespace Printer_UI_jalvelor.Tests
                 var check = new 金额小写textBox { 封position = 3 };
                 using (Screen(check))
                 {
+                    check.showdigital(1234.56m, true);
+                    Assert.Equal("￥", Box<TextBox>(check, "千万textBox").Text);
+                    Assert.Equal(" \u007F" + new string(' ', 9), check.text);
+
                     check.showdigital(1234.56m, false);
                     Assert.Equal("￥", Box<TextBox>(check, "千万textBox").Text);
                     Assert.Equal(new[] { "" }, new[] { "亿", "百万", "万", "元", "分" }.Select(place => Box<TextBox>(check, place + "textBox").Text).Distinct());

@@ -72,7 +72,7 @@ namespace Printer_UI_jalvelor.Tests
 
             device = DeviceAnswers(2, new byte[] { 0x15 });
             byte status = 0;
-            port.SendCommand(new byte[] { 0x10, 0x04 }, ref status, 2000);
+            Assert.Equal(1, port.SendCommand(new byte[] { 0x10, 0x04 }, ref status, 2000));
             Assert.Equal(0x15, status);
 
             port.SendData(new byte[] { 0x41, 0x42, 0x43 });

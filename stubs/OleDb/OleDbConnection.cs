@@ -58,6 +58,13 @@ namespace System.Data.OleDb
             Inner = null;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                Close();
+            base.Dispose(disposing);
+        }
+
         public override void ChangeDatabase(string databaseName) { throw new NotSupportedException(); }
 
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { throw new NotSupportedException(); }

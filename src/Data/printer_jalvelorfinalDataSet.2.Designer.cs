@@ -11,16 +11,16 @@ namespace Printer_UI_jalvelor.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.au != null)) {
-                    this.au(this, new 贷记凭证历史记录RowChangeEvent(((贷记凭证历史记录Row)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new 贷记凭证历史记录RowChangeEvent(((贷记凭证历史记录Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.at != null)) {
-                    this.at(this, new 贷记凭证历史记录RowChangeEvent(((贷记凭证历史记录Row)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new 贷记凭证历史记录RowChangeEvent(((贷记凭证历史记录Row)(e.Row)), e.Action));
                 }
             }
 

@@ -215,13 +215,13 @@ namespace Printer_UI_jalvelor.Data {
             
             private global::System.Data.DataColumn column备用文本框4;
             
-            private 现金支票记录导入RowChangeEventHandler g;
+            private 现金支票记录导入RowChangeEventHandler rowChangingHandler;
             
-            private 现金支票记录导入RowChangeEventHandler i;
+            private 现金支票记录导入RowChangeEventHandler rowChangedHandler;
             
-            private 现金支票记录导入RowChangeEventHandler j;
+            private 现金支票记录导入RowChangeEventHandler rowDeletingHandler;
             
-            private 现金支票记录导入RowChangeEventHandler k;
+            private 现金支票记录导入RowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public 现金支票记录导入DataTable() {
@@ -937,9 +937,9 @@ namespace Printer_UI_jalvelor.Data {
             
             private global::System.Data.DataColumn column备用文本框4;
             
-            private 贷记凭证历史记录RowChangeEventHandler at;
+            private 贷记凭证历史记录RowChangeEventHandler rowDeletingHandler;
             
-            private 贷记凭证历史记录RowChangeEventHandler au;
+            private 贷记凭证历史记录RowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public 贷记凭证历史记录DataTable() {
@@ -1218,12 +1218,12 @@ namespace Printer_UI_jalvelor.Data {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.at = ((贷记凭证历史记录RowChangeEventHandler)(global::System.Delegate.Combine(this.at, value)));
+                    this.rowDeletingHandler = ((贷记凭证历史记录RowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.at = ((贷记凭证历史记录RowChangeEventHandler)(global::System.Delegate.Remove(this.at, value)));
+                    this.rowDeletingHandler = ((贷记凭证历史记录RowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             
@@ -1231,12 +1231,12 @@ namespace Printer_UI_jalvelor.Data {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.au = ((贷记凭证历史记录RowChangeEventHandler)(global::System.Delegate.Combine(this.au, value)));
+                    this.rowDeletedHandler = ((贷记凭证历史记录RowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.au = ((贷记凭证历史记录RowChangeEventHandler)(global::System.Delegate.Remove(this.au, value)));
+                    this.rowDeletedHandler = ((贷记凭证历史记录RowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             

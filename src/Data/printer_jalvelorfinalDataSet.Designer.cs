@@ -185,12 +185,12 @@ namespace Printer_UI_jalvelor.Data {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.g = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Combine(this.g, value)));
+                    this.rowChangingHandler = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.g = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Remove(this.g, value)));
+                    this.rowChangingHandler = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
             
@@ -198,12 +198,12 @@ namespace Printer_UI_jalvelor.Data {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.i = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Combine(this.i, value)));
+                    this.rowChangedHandler = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.i = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Remove(this.i, value)));
+                    this.rowChangedHandler = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
             
@@ -211,12 +211,12 @@ namespace Printer_UI_jalvelor.Data {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.j = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Combine(this.j, value)));
+                    this.rowDeletingHandler = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.j = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Remove(this.j, value)));
+                    this.rowDeletingHandler = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             
@@ -224,12 +224,12 @@ namespace Printer_UI_jalvelor.Data {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.k = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Combine(this.k, value)));
+                    this.rowDeletedHandler = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.k = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Remove(this.k, value)));
+                    this.rowDeletedHandler = ((现金支票记录导入RowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             
@@ -440,32 +440,32 @@ namespace Printer_UI_jalvelor.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.i != null)) {
-                    this.i(this, new 现金支票记录导入RowChangeEvent(((现金支票记录导入Row)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new 现金支票记录导入RowChangeEvent(((现金支票记录导入Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.g != null)) {
-                    this.g(this, new 现金支票记录导入RowChangeEvent(((现金支票记录导入Row)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new 现金支票记录导入RowChangeEvent(((现金支票记录导入Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.k != null)) {
-                    this.k(this, new 现金支票记录导入RowChangeEvent(((现金支票记录导入Row)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new 现金支票记录导入RowChangeEvent(((现金支票记录导入Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.j != null)) {
-                    this.j(this, new 现金支票记录导入RowChangeEvent(((现金支票记录导入Row)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new 现金支票记录导入RowChangeEvent(((现金支票记录导入Row)(e.Row)), e.Action));
                 }
             }
             

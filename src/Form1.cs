@@ -27,21 +27,21 @@ namespace Printer_UI_jalvelor
                 this.BackgroundImage = null;
                 this.BackColor = color;
                 string conn = Printer_UI_jalvelor.Properties.Settings.Default.printer_jalvelorfinalConnectionString;
-                OleDbConnection test = new OleDbConnection(conn);
+                OleDbConnection connection = new OleDbConnection(conn);
                 OleDbCommand cmd = new OleDbCommand();
                 // Setting the picture column to '无' alongside the colour keeps the record in step
                 // with the cleared BackgroundImage above.
                 string sql = "update 票据模板参数 set 票据BGColor=?,票据背景pic='无'"
                                 + " where 票据模板name=?";
-                cmd.Connection = test;
+                cmd.Connection = connection;
                 cmd.CommandText = sql;
                 // The colour is stored as the decimal text of its ARGB integer, e.g. opaque red is
                 // -65536; reading it back needs Color.FromArgb on the parsed value.
                 cmd.Parameters.AddWithValue("@color", color.ToArgb().ToString());
                 // OLE DB binds parameters by position, not name: this second value fills the
                 // second '?', so the order of the two AddWithValue calls must match the SQL.
-                cmd.Parameters.AddWithValue("@billtype", (object)billtype ?? string.Empty);
-                using (test)
+                cmd.Parameters.AddWithValue("@billtype", billtype ?? string.Empty);
+                using (connection)
                 using (cmd)
                 {
                     if (cmd.Connection.State == ConnectionState.Closed)
@@ -76,17 +76,17 @@ namespace Printer_UI_jalvelor
                 if (old != null)
                     old.Dispose();
                 string conn = Printer_UI_jalvelor.Properties.Settings.Default.printer_jalvelorfinalConnectionString;
-                OleDbConnection test = new OleDbConnection(conn);
+                OleDbConnection connection = new OleDbConnection(conn);
                 OleDbCommand cmd = new OleDbCommand();
                 string sql = "update 票据模板参数 set 票据背景pic=?"
                             + " where 票据模板name=?";
-                cmd.Connection = test;
+                cmd.Connection = connection;
                 cmd.CommandText = sql;
                 // Only the bare file name is saved; it is resolved against the Data folder under
                 // the startup path.
-                cmd.Parameters.AddWithValue("@pic", (object)filename ?? string.Empty);
-                cmd.Parameters.AddWithValue("@billtype", (object)billtype ?? string.Empty);
-                using (test)
+                cmd.Parameters.AddWithValue("@pic", filename ?? string.Empty);
+                cmd.Parameters.AddWithValue("@billtype", billtype ?? string.Empty);
+                using (connection)
                 using (cmd)
                 {
                     if (cmd.Connection.State == ConnectionState.Closed)
